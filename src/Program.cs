@@ -3,8 +3,6 @@ using System.Threading;
 using System.Windows.Forms;
 using System.IO;
 using System.Reflection;
-using WBM;
-using WBM.Data;
 using Icehole.Framework.Core;
 using System.Runtime.ExceptionServices;
 

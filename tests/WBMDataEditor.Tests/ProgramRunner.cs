@@ -61,6 +61,7 @@ namespace WBMDataEditor.Tests
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             Thread thread = new Thread(() => typeof(Main).Assembly.EntryPoint.Invoke(null, null));
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
             return thread;
         }

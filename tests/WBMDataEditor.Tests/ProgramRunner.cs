@@ -85,14 +85,18 @@ namespace WBMDataEditor.Tests
             }
         }
 
+        /// <summary>
+        /// Runs action on the control's thread. Not by Invoke: until the window has loaded,
+        /// Mono's Invoke runs it on the calling thread.
+        /// </summary>
         public static void OnUi(Control control, Action action)
         {
-            control.Invoke(action);
+            control.EndInvoke(control.BeginInvoke(action));
         }
 
         public static TResult OnUi<TResult>(Control control, Func<TResult> function)
         {
-            return (TResult)control.Invoke(function);
+            return (TResult)control.EndInvoke(control.BeginInvoke(function));
         }
 
         public static DataGridView Grid(Main main)

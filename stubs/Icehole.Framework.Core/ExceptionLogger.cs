@@ -2,13 +2,15 @@
 // editor calls, written from its callers.
 using System;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace Icehole.Framework.Core
 {
     /// <summary>
     /// Writes every unhandled exception, of the application domain and of the Windows Forms
-    /// thread, into the log file in the user's logs folder (Personal\WBM\logs).
+    /// thread, into the log file in the user's logs folder (Personal\WBM\logs). One of the Windows
+    /// Forms thread is also shown to the user, whose work goes on, as Windows Forms does itself.
     /// </summary>
     public static class ExceptionLogger
     {
@@ -16,7 +18,15 @@ namespace Icehole.Framework.Core
         {
             LogManager.FileName = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "WBM", "logs", Path.GetFileNameWithoutExtension(AppDomain.CurrentDomain.FriendlyName) + ".log");
             AppDomain.CurrentDomain.UnhandledException += (sender, e) => LogManager.Write("Error", e.ExceptionObject.ToString());
-            Application.ThreadException += (sender, e) => LogManager.Write("Error", e.Exception.ToString());
+            // One handler for the thread, as Windows Forms keeps it, however often this runs.
+            Application.ThreadException -= OnThreadException;
+            Application.ThreadException += OnThreadException;
+        }
+
+        private static void OnThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            LogManager.Write("Error", e.Exception.ToString());
+            MessageBox.Show(e.Exception.Message);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Data.Odbc;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using WBMDataEditor.templateDataSetTableAdapters;
@@ -71,6 +72,21 @@ namespace WBMDataEditor.Tests
             T form = null;
             WaitUntil(() => (form = Application.OpenForms.OfType<T>().FirstOrDefault(match ?? (candidate => true))) != null && form.IsHandleCreated);
             return form;
+        }
+
+        /// <summary>
+        /// Waits for the message box that the program shows beside main, closes it and returns
+        /// its text.
+        /// </summary>
+        public static string CloseMessageBox(Main main)
+        {
+            Form messageBox = WaitForForm<Form>(form => form != main);
+            string text = (string)messageBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(messageBox);
+            OnUi(messageBox, messageBox.Close);
+            // The box stays modal until its own message loop has ended: a window closed inside
+            // that loop would leave the program's loop running.
+            WaitUntil(() => !messageBox.Modal);
+            return text;
         }
 
         public static void WaitUntil(Func<bool> condition)

@@ -1,6 +1,5 @@
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -48,9 +47,7 @@ namespace WBMDataEditor.Tests
             ProgramRunner.Run(main =>
             {
                 Thread second = ProgramRunner.StartProgram();
-                Form messageBox = ProgramRunner.WaitForForm<Form>(form => form != main);
-                string text = (string)messageBox.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(messageBox);
-                ProgramRunner.OnUi(messageBox, messageBox.Close);
+                string text = ProgramRunner.CloseMessageBox(main);
                 second.Join();
 
                 Assert.Equal("Only one instance of this application is allowed at a time.", text);
@@ -59,14 +56,14 @@ namespace WBMDataEditor.Tests
         }
 
         [Fact]
-        public void UnhandledExceptionIsLogged()
+        public void UnhandledExceptionIsLoggedAndShown()
         {
             ProgramRunner.Run(main => { });
             string template = WbmPath("db", "template.wbmgame");
             File.WriteAllText(template, "not a database");
             try
             {
-                ProgramRunner.Run(main => { }, () => ReadLog().Contains("OdbcException"));
+                ProgramRunner.Run(main => Assert.Contains(ProgramRunner.CloseMessageBox(main), ReadLog()), () => ReadLog().Contains("OdbcException"));
             }
             finally
             {

@@ -9,8 +9,9 @@ namespace Icehole.Framework.Core
 {
     /// <summary>
     /// Writes every unhandled exception, of the application domain and of the Windows Forms
-    /// thread, into the log file in the user's logs folder (Personal\WBM\logs). One of the Windows
-    /// Forms thread is also shown to the user, whose work goes on, as Windows Forms does itself.
+    /// thread, into the log file in the user's logs folder (Personal\WBM\logs). An exception of the
+    /// Windows Forms thread is also shown to the user and the window goes on, as Windows Forms
+    /// itself does when no handler is set.
     /// </summary>
     public static class ExceptionLogger
     {

@@ -301,8 +301,8 @@ namespace WBMDataEditor
 
             // For clutch, YES is stored as -1 rather than 1. A stored value of 1 would match
             // neither entry.
-            _clutchBindingList.Add(new FloatStringValues((float)0, "NO"));
-            _clutchBindingList.Add(new FloatStringValues((float)-1, "YES"));
+            _clutchBindingList.Add(new FloatStringValues(0, "NO"));
+            _clutchBindingList.Add(new FloatStringValues(-1, "YES"));
 
             // Each stored injury risk code 0..3 matches one label. Values above 3 have no entry.
             _injuryRiskBindingList.Add(new StringValues(0, "NONE"));
@@ -311,11 +311,11 @@ namespace WBMDataEditor
             _injuryRiskBindingList.Add(new StringValues(3, "HIGH"));
 
             // Temperament codes start at 1, not 0, and run up to 5.
-            _temperamentBindingList.Add(new FloatStringValues((float)1, "COLD"));
-            _temperamentBindingList.Add(new FloatStringValues((float)2, "COOL"));
-            _temperamentBindingList.Add(new FloatStringValues((float)3, "NORMAL"));
-            _temperamentBindingList.Add(new FloatStringValues((float)4, "WARM"));
-            _temperamentBindingList.Add(new FloatStringValues((float)5, "HOT"));
+            _temperamentBindingList.Add(new FloatStringValues(1, "COLD"));
+            _temperamentBindingList.Add(new FloatStringValues(2, "COOL"));
+            _temperamentBindingList.Add(new FloatStringValues(3, "NORMAL"));
+            _temperamentBindingList.Add(new FloatStringValues(4, "WARM"));
+            _temperamentBindingList.Add(new FloatStringValues(5, "HOT"));
 
             // Fan aggression codes run 0..2. These are separate from the injury risk codes, so LOW
             // here is 0 while LOW there is 1.

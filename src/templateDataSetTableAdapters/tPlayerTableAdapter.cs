@@ -117,7 +117,7 @@ namespace WBMDataEditor.templateDataSetTableAdapters
                     global::System.Nullable<int> Form, 
                     bool Draft)
         {
-            // Parameters are addressed by index, not by name, because OleDb binds "?" placeholders
+            // Parameters are addressed by index, not by name, because ODBC binds "?" placeholders
             // in the command text strictly by position. Index 0 must stay the ID column and every
             // later index must follow the column order of InsertCommand. Adding, removing or
             // reordering a column means renumbering every assignment after it. An index past the

@@ -482,8 +482,7 @@ namespace WBMDataEditor.templateDataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
+            return this.Adapter.Fill(dataTable);
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
